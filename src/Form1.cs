@@ -234,12 +234,12 @@ namespace Photois
                                 {
                                     // With destination D:\Sorted, D:\Sorted\2013\2013-05-07\a.jpg
                                     // written 2013-05-07 14:03:09 gives "2013-05-07
-                                    // 14:03:09*2013/2013-05-07/A.JPG". The fixed-width time comes
+                                    // 14:03:09*2013/2013-05-07/a.jpg". The fixed-width time comes
                                     // first so the string sort in btDone orders slides by time.
                                     // '*' cannot occur in a Windows file name, so the split is
                                     // unambiguous.
                                     Slides.Add(afile.LastWriteTime.ToString("yyyy-MM-dd HH:mm:ss") + "*"
-                                        + afile.FullName.ToUpper().Replace("\\", "/").Substring(Config.DestinationDirectory.Length+1)
+                                        + afile.FullName.Replace("\\", "/").Substring(Config.DestinationDirectory.Length+1)
                                         );
                                 }
                             }
@@ -393,12 +393,10 @@ namespace Photois
             }
             //不重名
             string targetpath = destdir + "/" + file.Name;
-            // The case change covers the whole target path, destination folders included, not only
-            // the file name. Windows paths are not case-sensitive, so the folder created above
-            // still matches.
+            // The case change covers the file name only, so the folder created above still matches.
             if (this.Config.CaseChangeStyle > 0)
             {
-                targetpath = this.Config.CaseChangeStyle == 1 ? targetpath.ToUpper() : targetpath.ToLower();
+                targetpath = destdir + "/" + (this.Config.CaseChangeStyle == 1 ? file.Name.ToUpper() : file.Name.ToLower());
             }
             // An existing target of the same size is taken as already sorted, and the source is
             // left in place. A different size gets the current time inserted before the extension,
@@ -412,7 +410,7 @@ namespace Photois
                     return;
                 }
                 this.sx.AppendLine("重名但字节数不同，改名另存 " + targetpath);
-                targetpath = targetpath.Replace(file.Extension, System.DateTime.Now.ToString("HHmmss") + file.Extension);
+                targetpath = targetpath.Replace(zx.Extension, System.DateTime.Now.ToString("HHmmss") + zx.Extension);
             }
             //move copy
             if (this.Config.CopyOrMove == 1 && sourcepath.Substring(0, 1).ToUpper() == targetpath.Substring(0, 1).ToUpper()) //驱动器一致才用移动
@@ -584,7 +582,10 @@ namespace Photois
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.Config.CaseChangeStyle = cbCase.SelectedIndex + 1;
+            if (chCaseChange.Checked)
+            {
+                this.Config.CaseChangeStyle = cbCase.SelectedIndex + 1;
+            }
         }
 
         private void checkBox5_CheckedChanged(object sender, EventArgs e)
@@ -702,7 +703,7 @@ namespace Photois
             Config.SourceDirectory.Clear();
             foreach (object s in this.listBox1.Items)
             {
-                string item = s.ToString().Replace(" ", "").Trim();
+                string item = s.ToString().Trim();
                 Config.SourceDirectory.Add(item);
             }
 
@@ -757,7 +758,7 @@ namespace Photois
                 sx.AppendLine("* { font-family:微软雅黑;font-size:12px; }");
                 sx.AppendLine("body { margin:1px;padding:1px; } ");
                 sx.AppendLine("</style>");
-                sx.AppendLine("<script language=\"javascript\" src=\"jQuery.js\"></script>");
+                sx.AppendLine("<script language=\"javascript\" src=\"jquery.js\"></script>");
                 sx.AppendLine("</head>");
                 sx.AppendLine("<body>");
                 sx.AppendLine("<center>");
