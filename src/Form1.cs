@@ -239,7 +239,7 @@ namespace Photois
                                     // '*' cannot occur in a Windows file name, so the split is
                                     // unambiguous.
                                     Slides.Add(afile.LastWriteTime.ToString("yyyy-MM-dd HH:mm:ss") + "*"
-                                        + afile.FullName.Replace("\\", "/").Substring(Config.DestinationDirectory.Length+1)
+                                        + afile.FullName.Replace("\\", "/").Substring(Config.DestinationDirectory.TrimEnd('\\', '/').Length+1)
                                         );
                                 }
                             }
@@ -322,9 +322,7 @@ namespace Photois
             }
             if (this.Config.CreateDirectoryStyle == 2)
             {
-                // Config.Birthday must parse as a date here. The settings panel only checks that
-                // the year has four characters and that month and day are non-empty. A
-                // FormatException is not caught in this method.
+                // Config.Birthday parses as a date here: btDone checks it before the run.
                 DateTime dt = DateTime.Parse(this.Config.Birthday + " 00:00:00");
                 if (file.LastWriteTime < dt)
                 {
@@ -695,6 +693,12 @@ namespace Photois
                 MessageBox.Show("添加目标文件夹不存在！");
                 return;
             }
+            DateTime birthday;
+            if (Config.CreateDirectoryStyle == 2 && !DateTime.TryParse(Config.Birthday + " 00:00:00", out birthday))
+            {
+                MessageBox.Show("请设置正确的生日！");
+                return;
+            }
             btDone.Enabled = false; StartToolStripMenuItem.Enabled = false;
             btDelete.Enabled = false; DeleteToolStripMenuItem.Enabled = false;
             btClear.Enabled = false; ClearToolStripMenuItem.Enabled = false;
@@ -841,10 +845,11 @@ namespace Photois
                 sx.AppendLine("}");
                 sx.AppendLine("function speed(obj)");
                 sx.AppendLine("{");
+                sx.AppendLine("\tclearInterval(timer);");
                 sx.AppendLine("\tif(obj.value == \"快进\") { obj.value = \"慢进\"; spd=3; timer = setInterval(\"show()\", spd * 1000); }");
                 sx.AppendLine("\telse { obj.value = \"快进\"; spd=6; timer = setInterval(\"show()\", spd * 1000);  }");
                 sx.AppendLine("}");
-                sx.AppendLine("function play() { timer = setInterval(\"show()\", spd * 1000); }");
+                sx.AppendLine("function play() { clearInterval(timer); timer = setInterval(\"show()\", spd * 1000); }");
                 sx.AppendLine("function pause(obj)");
                 sx.AppendLine("{");
                 sx.AppendLine("\tif(obj.value == \"暂停\") { obj.value = \"播放\"; clearInterval(timer); }");

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -46,6 +48,32 @@ namespace Photois.Tests
         protected void Raise(string handler)
         {
             typeof(Form1).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { Form, EventArgs.Empty });
+        }
+
+        /// <summary>Runs the action and closes each message box it shows; returns their count.</summary>
+        protected int CloseMessages(Action action)
+        {
+            int shown = 0;
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToArray())
+                {
+                    shown++;
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return shown;
         }
 
         /// <summary>Makes a folder under the working directory.</summary>

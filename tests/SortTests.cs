@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -80,6 +81,11 @@ namespace Photois.Tests
             Assert.True(File.Exists(Work + "/age/孕前/early.jpg"));
             Assert.True(File.Exists(Work + "/age/孕期/near.jpg"));
             Assert.True(File.Exists(Work + "/age/3周岁/1月/late.jpg"));
+
+            Photo(src + "/bad.jpg", May7);
+            Get<TextBox>("txtBirthMonth").Text = "13";
+            Assert.Equal(1, CloseMessages(() => Sort(Folder("bad"), src)));
+            Assert.True(File.Exists(src + "/bad.jpg"));
         }
 
         [Fact]
@@ -177,6 +183,38 @@ namespace Photois.Tests
             Assert.False(File.Exists(other + "/gallery.html"));
             Assert.False(File.Exists(other + "/index.html"));
             Assert.Empty(Directory.GetFiles(Work, "*.txt"));
+
+            Get<CheckBox>("chHTML").Checked = true;
+            Sort(dest + "/", src);
+            Assert.Contains("\"2013/2013-05-07/a.jpg\"", File.ReadAllText(dest + "/gallery.html"));
+        }
+
+        [Fact]
+        public void GallerySpeedButtonKeepsOneTimerSoPauseStops()
+        {
+            string dest = Folder("dest");
+            Photo(Folder("src") + "/a.jpg", May7);
+            Start();
+            Sort(dest, Work + "/src");
+            string html = File.ReadAllText(dest + "/gallery.html");
+            int from = html.IndexOf("<!--") + 4;
+            File.WriteAllText(Work + "/slides.js",
+                "var window, live = {}, n = 0;\n"
+                + "function setInterval() { live[++n] = 1; return n; }\n"
+                + "function clearInterval(t) { delete live[t]; }\n"
+                + "function $() { return { width: function() { return 800; }, height: function() { return 600; }, css: function() {}, html: function() {}, 0: {} }; }\n"
+                + html.Substring(from, html.IndexOf("//-->") - from)
+                + "var b = { value: \"暂停\" };\n"
+                + "speed({ value: \"快进\" }); pause(b); var paused = Object.keys(live).length;\n"
+                + "speed({ value: \"慢进\" }); pause(b); pause(b);\n"
+                + "console.log(paused + \" \" + Object.keys(live).length);\n");
+            ProcessStartInfo node = new ProcessStartInfo("node", "slides.js");
+            node.UseShellExecute = false;
+            node.RedirectStandardOutput = true;
+            using (Process p = Process.Start(node))
+            {
+                Assert.Equal("0 0", p.StandardOutput.ReadToEnd().Trim());
+            }
         }
 
         [Fact]
