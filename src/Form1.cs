@@ -76,6 +76,25 @@ namespace Photois
                 {
                     txtDestinationDirectory.Text = this.Config.DestinationDirectory;
                 }
+
+                // Shows the saved settings in the panel. Each change handler writes the same value
+                // back, so the birthday is split before the first box fires.
+                rdYearMonth.Checked = this.Config.CreateDirectoryStyle == 1;
+                rdBirthday.Checked = this.Config.CreateDirectoryStyle == 2;
+                string[] birthday = this.Config.Birthday.Split('-');
+                if (birthday.Length == 3)
+                {
+                    txtBirthYear.Text = birthday[0]; txtBirthMonth.Text = birthday[1]; txtBirthDay.Text = birthday[2];
+                }
+                chCopyMove.Checked = this.Config.CopyOrMove == 1;
+                chHTML.Checked = this.Config.CreateHtmlFile == 1;
+                chDuplicateSource.Checked = this.Config.DeleteDuplicateSource == 1;
+                chLogFile.Checked = this.Config.CreateLogFile == 1;
+                if (this.Config.CaseChangeStyle > 0)
+                {
+                    cbCase.SelectedIndex = this.Config.CaseChangeStyle - 1;
+                    chCaseChange.Checked = true;
+                }
             }
 
             //extention

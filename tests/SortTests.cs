@@ -229,6 +229,27 @@ namespace Photois.Tests
             Assert.Equal(new object[] { "", " " + src }, Get<ListBox>("listBox1").Items.Cast<object>().ToArray());
             Assert.Equal(dest, Get<TextBox>("txtDestinationDirectory").Text);
             Assert.True(Get<Button>("btDone").Enabled);
+
+            Get<RadioButton>("rdBirthday").Checked = true;
+            Get<TextBox>("txtBirthYear").Text = "2010";
+            Get<TextBox>("txtBirthMonth").Text = "3";
+            Get<TextBox>("txtBirthDay").Text = "15";
+            Get<CheckBox>("chCopyMove").Checked = false;
+            Get<CheckBox>("chLogFile").Checked = false;
+            Get<ComboBox>("cbCase").SelectedIndex = 1;
+            Get<CheckBox>("chCaseChange").Checked = true;
+            Sort(dest, src);
+            Start();
+            Assert.True(Get<RadioButton>("rdBirthday").Checked);
+            Assert.Equal("2010-3-15", Get<TextBox>("txtBirthYear").Text + "-" + Get<TextBox>("txtBirthMonth").Text + "-" + Get<TextBox>("txtBirthDay").Text);
+            Assert.False(Get<CheckBox>("chCopyMove").Checked);
+            Assert.False(Get<CheckBox>("chLogFile").Checked);
+            Assert.True(Get<CheckBox>("chCaseChange").Checked);
+            Assert.Equal(1, Get<ComboBox>("cbCase").SelectedIndex);
+            Photo(src + "/B.jpg", May7);
+            Sort(dest, src);
+            Assert.True(File.Exists(dest + "/3周岁/1月/b.jpg"));
+            Assert.True(File.Exists(src + "/B.jpg"));
         }
     }
 }
