@@ -85,7 +85,7 @@ namespace Photois
             this.rdYearDay = new System.Windows.Forms.RadioButton();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.开始StartToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.AddToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.DeleteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ClearToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
@@ -493,7 +493,7 @@ namespace Photois
             // 开始StartToolStripMenuItem
             // 
             this.开始StartToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.ToolStripMenuItem,
+            this.AddToolStripMenuItem,
             this.DeleteToolStripMenuItem,
             this.ClearToolStripMenuItem,
             this.toolStripMenuItem1,
@@ -504,12 +504,12 @@ namespace Photois
             this.开始StartToolStripMenuItem.Size = new System.Drawing.Size(83, 20);
             this.开始StartToolStripMenuItem.Text = "准备&Prepare";
             // 
-            // ToolStripMenuItem
+            // AddToolStripMenuItem
             // 
-            this.ToolStripMenuItem.Name = "ToolStripMenuItem";
-            this.ToolStripMenuItem.Size = new System.Drawing.Size(220, 22);
-            this.ToolStripMenuItem.Text = "添加原始文件夹&Add";
-            this.ToolStripMenuItem.Click += new System.EventHandler(this.btAdd_Click);
+            this.AddToolStripMenuItem.Name = "AddToolStripMenuItem";
+            this.AddToolStripMenuItem.Size = new System.Drawing.Size(220, 22);
+            this.AddToolStripMenuItem.Text = "添加原始文件夹&Add";
+            this.AddToolStripMenuItem.Click += new System.EventHandler(this.btAdd_Click);
             // 
             // DeleteToolStripMenuItem
             // 
@@ -845,7 +845,7 @@ namespace Photois
         private System.Windows.Forms.CheckBox chLogFile;
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem 开始StartToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem AddToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem DeleteToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ClearToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
