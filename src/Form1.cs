@@ -46,7 +46,7 @@ namespace Photois
 
             if (File.Exists(XmlFilename))
             {
-                this.sx.AppendLine("读取上次整理的配置文件 " + XmlFilename);
+                this.log.AppendLine("读取上次整理的配置文件 " + XmlFilename);
 
                 this.listBox1.Items.Clear();
                 // Row 0 of listBox1 is always a blank placeholder, and each folder row starts with
@@ -100,7 +100,7 @@ namespace Photois
             //extention
             if (File.Exists(ExtentionFilename))
             {
-                this.sx.AppendLine("读取后缀配置文件 " + ExtentionFilename);
+                this.log.AppendLine("读取后缀配置文件 " + ExtentionFilename);
                 string[] ss = System.IO.File.ReadAllLines(ExtentionFilename, Encoding.GetEncoding("utf-8"));
                 // One extension per line with its dot, e.g. ".jpg" is stored as ".JPG". Blank
                 // lines and lines starting with // are ignored.
@@ -165,7 +165,7 @@ namespace Photois
             {
                 if (!Directory.Exists(file.FullName))
                 {
-                    this.sx.AppendLine("IndexDirectory invalid path:" + file.FullName);
+                    this.log.AppendLine("IndexDirectory invalid path:" + file.FullName);
                 }
                 else
                 {
@@ -188,14 +188,14 @@ namespace Photois
                                 }
                                 else
                                 {
-                                    this.sx.AppendLine("后缀不符合，保留文件 " + afile.FullName);
+                                    this.log.AppendLine("后缀不符合，保留文件 " + afile.FullName);
                                 }
                             }
                         }
                     }
                     catch (NotSupportedException ex)
                     {
-                        this.sx.AppendLine("IndexDirectory error1:" + ex.Message);
+                        this.log.AppendLine("IndexDirectory error1:" + ex.Message);
                     }
 
                     try
@@ -209,19 +209,19 @@ namespace Photois
                     }
                     catch (NotSupportedException ex)
                     {
-                        this.sx.AppendLine("IndexDirectory error2:" + ex.Message);
+                        this.log.AppendLine("IndexDirectory error2:" + ex.Message);
                     }
                 }
             }
             catch (UnauthorizedAccessException ex)
             {
-                this.sx.AppendLine("IndexDirectory error3:" + ex.Message);
+                this.log.AppendLine("IndexDirectory error3:" + ex.Message);
             }
         }
 
         private List<string> Extentions = new List<string>();
         private List<string> Slides = new List<string>();
-        private StringBuilder sx = new StringBuilder();
+        private StringBuilder log = new StringBuilder();
         /// <summary>
         /// Collects every JPG, JPEG and TIFF under the destination into Slides as "time*relative
         /// path"; .TIF files are sorted but not listed. Each path must lie under
@@ -233,7 +233,7 @@ namespace Photois
             {
                 if (!Directory.Exists(file.FullName))
                 {
-                    this.sx.AppendLine("HtmlDirectory inalid path:" + file.FullName);
+                    this.log.AppendLine("HtmlDirectory inalid path:" + file.FullName);
                 }
                 else
                 {
@@ -266,7 +266,7 @@ namespace Photois
                     }
                     catch (NotSupportedException ex)
                     {
-                        this.sx.AppendLine("HtmlDirectory error1:" + ex.Message);
+                        this.log.AppendLine("HtmlDirectory error1:" + ex.Message);
                     }
 
                     try
@@ -280,13 +280,13 @@ namespace Photois
                     }
                     catch (NotSupportedException ex)
                     {
-                        this.sx.AppendLine("HtmlDirectory error2:" + ex.Message);
+                        this.log.AppendLine("HtmlDirectory error2:" + ex.Message);
                     }
                 }
             }
             catch (UnauthorizedAccessException ex)
             {
-                this.sx.AppendLine("HtmlDirectory error3:" + ex.Message);
+                this.log.AppendLine("HtmlDirectory error3:" + ex.Message);
             }
         }
 
@@ -321,7 +321,7 @@ namespace Photois
             string sha1 = file.FullName.ToUpper() + file.Length + file.LastWriteTime.ToString("yyyy-MM-dd HH:mm:ss");
             if (this.hash[sha1] != null)
             {
-                this.sx.AppendLine("重复，跳过文件 " + sourcepath);
+                this.log.AppendLine("重复，跳过文件 " + sourcepath);
                 // With this option on, the source file at this path is deleted here. The key table
                 // is cleared at the start of every run, so a skip never rests on an earlier run.
                 if (this.Config.DeleteDuplicateSource == 1)
@@ -400,12 +400,12 @@ namespace Photois
                 // folder and logs again.
                 try
                 {
-                    this.sx.AppendLine("新建文件夹 " + destdir);
+                    this.log.AppendLine("新建文件夹 " + destdir);
                     System.IO.Directory.CreateDirectory(destdir);
                 }
                 catch (Exception ex)
                 {
-                    this.sx.AppendLine("错误出现于新建文件夹 " + destdir + " 错误信息:" + ex.Message);
+                    this.log.AppendLine("错误出现于新建文件夹 " + destdir + " 错误信息:" + ex.Message);
                 }
             }
             //不重名
@@ -423,10 +423,10 @@ namespace Photois
                 FileInfo zx = new FileInfo(targetpath);
                 if (zx.Length == file.Length)
                 {
-                    this.sx.AppendLine("重复，跳过文件 " + targetpath);
+                    this.log.AppendLine("重复，跳过文件 " + targetpath);
                     return;
                 }
-                this.sx.AppendLine("重名但字节数不同，改名另存 " + targetpath);
+                this.log.AppendLine("重名但字节数不同，改名另存 " + targetpath);
                 targetpath = targetpath.Replace(zx.Extension, System.DateTime.Now.ToString("HHmmss") + zx.Extension);
             }
             //move copy
@@ -436,11 +436,11 @@ namespace Photois
                 try
                 {
                     System.IO.File.Move(sourcepath, targetpath);
-                    this.sx.AppendLine("移动文件 " + sourcepath + " -> " + targetpath);
+                    this.log.AppendLine("移动文件 " + sourcepath + " -> " + targetpath);
                 }
                 catch (Exception ex)
                 {
-                    this.sx.AppendLine("错误出现于移动文件 " + sourcepath + " -> " + targetpath + " 错误信息:" + ex.Message);
+                    this.log.AppendLine("错误出现于移动文件 " + sourcepath + " -> " + targetpath + " 错误信息:" + ex.Message);
                 }
                 // Without this return a moved file would also be copied from a path that no longer
                 // exists.
@@ -449,11 +449,11 @@ namespace Photois
             try
             {
                 System.IO.File.Copy(sourcepath, targetpath);
-                this.sx.AppendLine("复制文件 " + sourcepath + " -> " + targetpath);
+                this.log.AppendLine("复制文件 " + sourcepath + " -> " + targetpath);
             }
             catch (Exception ex)
             {
-                this.sx.AppendLine("错误出现于复制文件 " + sourcepath + " -> " + targetpath + " 错误信息:" + ex.Message);
+                this.log.AppendLine("错误出现于复制文件 " + sourcepath + " -> " + targetpath + " 错误信息:" + ex.Message);
             }
 
         }
@@ -746,14 +746,14 @@ namespace Photois
                 {
                     if (Directory.Exists(str))
                     {
-                        this.sx.AppendLine("开始整理文件夹 " + str);
+                        this.log.AppendLine("开始整理文件夹 " + str);
                         // The destination must not lie inside a source folder. The walk recurses
                         // into every subfolder and would reach files it has just placed.
                         IndexDirectory(new FileInfo(str));
                     }
                     else
                     {
-                        this.sx.AppendLine("文件夹 " + str + " 不存在，跳过！");
+                        this.log.AppendLine("文件夹 " + str + " 不存在，跳过！");
                     }
                 }
                 
@@ -767,8 +767,6 @@ namespace Photois
                 // runs.
                 this.HtmlDirectory(new FileInfo(this.txtDestinationDirectory.Text));
                 Slides.Sort((x, y)=> { return (Comparer<string>.Default.Compare(x, y)); });
-                // This local shadows the log field only inside this block. The log written below
-                // uses this.sx.
                 StringBuilder sx = new StringBuilder();
 
                 sx.AppendLine("<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">");
@@ -894,9 +892,9 @@ namespace Photois
             if (Config.CreateLogFile == 1)
             {
                 this.toolStripStatusLabel1.Text = "整理结束！细节可请查看日志文档“" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt”";
-                // The log goes to the working directory. this.sx is not cleared in the shown code,
-                // so each log also holds earlier runs and the load messages.
-                System.IO.File.WriteAllText(System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt", sx.ToString(), Encoding.GetEncoding("utf-8"));
+                // The log goes to the working directory. this.log is never cleared, so each
+                // log also holds earlier runs and the load messages.
+                System.IO.File.WriteAllText(System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".txt", log.ToString(), Encoding.GetEncoding("utf-8"));
             }
             else
             {

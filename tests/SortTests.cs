@@ -130,7 +130,7 @@ namespace Photois.Tests
             Sort(dest, src3);
             Sort(dest, src3);
             Assert.Equal(5, Directory.GetFiles(day).Length);
-            Assert.Contains("重复，跳过文件 " + day + "/C.JPG", Get<StringBuilder>("sx").ToString());
+            Assert.Contains("重复，跳过文件 " + day + "/C.JPG", Get<StringBuilder>("log").ToString());
         }
 
         [Fact]
@@ -142,7 +142,7 @@ namespace Photois.Tests
             Get<CheckBox>("chCopyMove").Checked = false;
             Sort(Folder("dest"), src, src);
             Assert.True(File.Exists(src + "/a.jpg"));
-            Assert.Contains("重复，跳过文件 " + src + "/a.jpg", Get<StringBuilder>("sx").ToString());
+            Assert.Contains("重复，跳过文件 " + src + "/a.jpg", Get<StringBuilder>("log").ToString());
 
             Get<CheckBox>("chDuplicateSource").Checked = true;
             Sort(Folder("dest2"), src, src);
