@@ -318,8 +318,8 @@ namespace Photois
             }
             string sourcepath = file.FullName;
             //修改时间 文件大小 文件名
-            string sha1 = file.FullName.ToUpper() + file.Length + file.LastWriteTime.ToString("yyyy-MM-dd HH:mm:ss");
-            if (this.hash[sha1] != null)
+            string key = file.FullName.ToUpper() + file.Length + file.LastWriteTime.ToString("yyyy-MM-dd HH:mm:ss");
+            if (this.hash[key] != null)
             {
                 this.log.AppendLine("重复，跳过文件 " + sourcepath);
                 // With this option on, the source file at this path is deleted here. The key table
@@ -330,7 +330,7 @@ namespace Photois
                 }
                 return;
             }
-            this.hash.Add(sha1, 1);
+            this.hash.Add(key, 1);
 
             // Style 0 gives Dest/year/date, e.g. a file written 2013-05-07 lands in
             // Dest/2013/2013-05-07. Style 1 below gives Dest/2013/2013-05.
@@ -420,14 +420,14 @@ namespace Photois
             // e.g. IMG_1.JPG at 14:03:09 becomes IMG_1140309.JPG.
             if (File.Exists(targetpath))
             {
-                FileInfo zx = new FileInfo(targetpath);
-                if (zx.Length == file.Length)
+                FileInfo existing = new FileInfo(targetpath);
+                if (existing.Length == file.Length)
                 {
                     this.log.AppendLine("重复，跳过文件 " + targetpath);
                     return;
                 }
                 this.log.AppendLine("重名但字节数不同，改名另存 " + targetpath);
-                targetpath = targetpath.Replace(zx.Extension, System.DateTime.Now.ToString("HHmmss") + zx.Extension);
+                targetpath = targetpath.Replace(existing.Extension, System.DateTime.Now.ToString("HHmmss") + existing.Extension);
             }
             //move copy
             if (this.Config.CopyOrMove == 1 && sourcepath.Substring(0, 1).ToUpper() == targetpath.Substring(0, 1).ToUpper()) //驱动器一致才用移动
