@@ -310,7 +310,7 @@ namespace Photois
             // shows as 50MB.
             if (file.Length > (1024 * 1024 * 20))
             {
-                echo.Text = "文件较大(" + (int)(file.Length / 1024 / 1024) + "MB)，请耐心等待 " + file.FullName;
+                echo.Text = "文件较大(" + file.Length / 1024 / 1024 + "MB)，请耐心等待 " + file.FullName;
             }
             else
             {

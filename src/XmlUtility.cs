@@ -35,8 +35,7 @@ namespace Photois {
                 using (XmlReader xr = XmlReader.Create(stream)) {
                     // Malformed XML or a root element that does not match T makes this throw
                     // InvalidOperationException. Nothing here catches it.
-                    object result = serializer.Deserialize(xr);
-                    ret = (T)result;
+                    ret = (T)serializer.Deserialize(xr);
                 }
             }
 
