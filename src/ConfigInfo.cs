@@ -12,10 +12,10 @@ namespace Photois {
         // フォーマットの基準
         public int CaseChangeStyle = 0;
         
-        // ソースフォルダディテクトリ
+        // ソースフォルダ
         public List<string> SourceDirectory = new List<string>();
 
-        // 一時出力フォルダ誕生日
+        // 誕生日（年齢別フォルダの基準）
         public string Birthday = "";
 
         // 空フォルダ削除
